@@ -414,6 +414,36 @@ namespace MeldeMex.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Solnenix {
+            get {
+                object obj = ResourceManager.GetObject("Solnenix", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Jaldavan {
+            get {
+                object obj = ResourceManager.GetObject("Jaldavan", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap Brisator {
+            get {
+                object obj = ResourceManager.GetObject("Brisator", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to us-2;undermini-0;fr-6;in-0;po-2;pr-5;es-6;cz-12;it-6;tr-7;ar-0;ro-1;de-6;ru-10;gr-9;ko-0.
         /// </summary>
         internal static string traduzioni {

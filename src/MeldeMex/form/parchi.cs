@@ -38,15 +38,14 @@ namespace MeldeMex.form
         }
 
         /// <summary>
-        /// If VIEW6 is missing or empty for the chosen language, this switches to "en-GB" and runs
-        /// again. The "en-GB" dictionary must therefore hold a non-empty VIEW6.
+        /// If the chosen language, or its VIEW6, is missing or empty, this switches to "en-GB" and
+        /// runs again. The "en-GB" dictionary must therefore hold a non-empty VIEW6.
         /// </summary>
         private void _setTranslation(int p)
         {
-            salvataggio.dizionario = salvataggio.traduzioni[salvataggio.langselect];
-
             try
             {
+                salvataggio.dizionario = salvataggio.traduzioni[salvataggio.langselect];
                 btnNext.Text = salvataggio.dizionario["VIEW6"];
                 btnBack.Text = salvataggio.dizionario["VIEW7"];
 
@@ -88,6 +87,7 @@ namespace MeldeMex.form
             // Order matters: setParco can call btnNext_Click and open the browser modally while
             // the form is still loading. So the button texts must already be set, and _setColor
             // only runs after that browser closes.
+            _setTranslation();
             _setTranslation(2);
             setImage(ref pictureBox3);
             setParco();

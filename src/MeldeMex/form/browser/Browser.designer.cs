@@ -121,7 +121,7 @@ namespace MeldeMex.form.browser
             this.panel1.Controls.Add(this.webBrowser1);
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(536, 476);
+            this.panel1.Size = new System.Drawing.Size(536, 437);
             this.panel1.TabIndex = 4;
             // 
             // bgwCategoria
