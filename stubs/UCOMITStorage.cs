@@ -34,7 +34,6 @@ namespace RelatedObjects.Storage
     /// </summary>
     class ChmStorage : IStorage
     {
-        private const int STG_E_FILENOTFOUND = unchecked( ( int ) 0x80030002 );
         private string file;
         private string prefix;
 
@@ -73,7 +72,7 @@ namespace RelatedObjects.Storage
             {
                 ChmLib.chmUnitInfo ui = new ChmLib.chmUnitInfo();
                 if ( ChmLib.chm_resolve_object( h, prefix + pwcsName, ref ui ) != 0 )
-                    throw new COMException( pwcsName + " is not in " + file, STG_E_FILENOTFOUND );
+                    throw new COMException( pwcsName + " is not in " + file, ChmLib.STG_E_FILENOTFOUND );
                 byte[] buffer = new byte[ui.length];
                 long read = buffer.Length == 0 ? 0 : ChmLib.chm_retrieve_object( h, ref ui, buffer, 0, buffer.Length );
                 Array.Resize( ref buffer, ( int ) read );
@@ -171,6 +170,7 @@ namespace RelatedObjects.Storage
     {
         public const int CHM_ENUMERATE_ALL = 31;
         public const int CHM_ENUMERATOR_CONTINUE = 1;
+        public const int STG_E_FILENOTFOUND = unchecked( ( int ) 0x80030002 );
 
         [StructLayout( LayoutKind.Sequential )]
         public struct chmUnitInfo
@@ -208,7 +208,7 @@ namespace RelatedObjects.Storage
             // Windows paths reach the server with '\' between folders, as the program builds them.
             IntPtr h = chm_open( file.Replace( '\\', System.IO.Path.DirectorySeparatorChar ) );
             if ( h == IntPtr.Zero )
-                throw new COMException( "Cannot open " + file, unchecked( ( int ) 0x80030002 ) );
+                throw new COMException( "Cannot open " + file, STG_E_FILENOTFOUND );
             try
             {
                 return work( h );
