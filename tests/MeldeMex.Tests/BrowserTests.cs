@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -63,16 +64,22 @@ namespace MeldeMex.Tests
         public void ThePrintIconOpensThePrintCenterWhoseChoiceStartsItsTimer()
         {
             bool video = false, others = true;
+            Size area = Size.Empty, image = Size.Empty;
+            DateTime start = DateTime.Now.AddSeconds(-1);
             Ui.Browse(
                 Ui.On<browser>(b =>
                 {
                     Ui.Click(b, "pictureBox1");
-                    // The screen print itself needs gdi32 and a printer: its timer is stopped
-                    // before it ticks.
                     Timer t = Ui.Field<Timer>(b, "_tVideo");
                     video = t.Enabled;
-                    t.Stop();
                     others = Ui.Field<Timer>(b, "_tTotale").Enabled || Ui.Field<Timer>(b, "_tCategoria").Enabled;
+                    // The tick captures the browser area and prints it.
+                    while (t.Enabled)
+                        Application.DoEvents();
+                    area = Ui.Field<WebBrowser>(b, "webBrowser1").Size;
+                    using (Image img = Image.FromFile(App.fileimgtoprint))
+                        if (File.GetLastWriteTime(App.fileimgtoprint) >= start)
+                            image = img.Size;
                     b.Close();
                 }),
                 Ui.On<PrintSelect>(ps =>
@@ -82,6 +89,10 @@ namespace MeldeMex.Tests
                 }));
             Assert.True(video);
             Assert.False(others);
+            Assert.Equal(area, image);
+            // The printer's stand-in, the default CUPS-PDF queue, writes the page in ~/PDF.
+            string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Assert.NotNull(Ui.Wait(() => Directory.Exists(pdfs) ? Array.Find(Directory.GetFiles(pdfs, "*.pdf"), f => File.GetLastWriteTime(f) >= start) : null, 60));
         }
 
         static Ui.Answer Print(string choice)
