@@ -61,7 +61,7 @@ namespace MeldeMex.Tests
         }
 
         [Fact]
-        public void ThePrintIconOpensThePrintCenterWhoseChoiceStartsItsTimer()
+        public void ThePrintIconOpensThePrintCenterWhoseScreenChoicePrintsTheBrowserArea()
         {
             bool video = false, others = true;
             Size area = Size.Empty, image = Size.Empty;
