@@ -13,7 +13,7 @@ namespace RelatedObjects.Storage
 		/// an int result comes from the call's last out parameter.
 		/// </summary>
 		[ComVisible( true )]
-		int ReadAt(long ulOffset, out System.IntPtr pv, int cb);
+		int ReadAt(long ulOffset, System.IntPtr pv, int cb);
 		
 		[ComVisible( true )]
 		int WriteAt(long ulOffset, System.IntPtr pv, int cb);

@@ -16,7 +16,7 @@ namespace RelatedObjects.Storage
 		public IStorageWrapper( string workPath )
 		{
 			// The open uses exclusive sharing, so it fails while any other handle holds the file.
-			Ole32.StgOpenStorage( workPath, null, ( int ) STGM.SHARE_EXCLUSIVE, System.IntPtr.Zero, 0, out storage );
+			Marshal.ThrowExceptionForHR( Ole32.StgOpenStorage( workPath, null, ( int ) STGM.SHARE_EXCLUSIVE, System.IntPtr.Zero, 0, out storage ) );
 			// BaseUrl is static, so every wrapper shares it and the last one constructed wins.
 			IBaseStorageWrapper.BaseUrl = workPath;
 			storage.Stat( out STATSTG teststat, 1 );
