@@ -257,8 +257,15 @@ namespace TNDR
 			
 			if(n.ParentNode.Attributes.Count > 0 && n.ParentNode.Attributes[0].Name == "rowspan" && int.Parse(n.ParentNode.Attributes[0].Value) > 1)
 			{
+				// A span longer than the rows made for the first cell adds the rows it covers, and the
+				// later short rows then step back from the last of them.
 				for(int i = 0;i < int.Parse(n.ParentNode.Attributes[0].Value);i++)
+				{
+					if(tbl.Rows.Count == indice+i)
+						tbl.Rows.Add(new string[4]{"","","",""});
 					tbl.Rows[indice+i][c] = n.InnerText.TrimEnd().TrimStart();
+				}
+				rowspan = tbl.Rows.Count - indice;
 			}else
 				tbl.Rows[indice][c] = n.InnerText.TrimEnd().TrimStart();
 		    

@@ -31,22 +31,32 @@ namespace MeldeMex.Tests
             Assert.Equal(pages["main_9_3.html"].ReadFromFile(), File.ReadAllText(saved));
         }
 
-        [Fact]
-        public void HtmlToDataTableFillsRowspansAndDropsEmptyRows()
+        static List<string> Rows(string trs)
         {
             string page = Path.Combine(Path.GetDirectoryName(Ui.Chm()), "rows.html");
-            File.WriteAllText(page, "<html><body>\n<table id=\"tabella\">\n<tbody>\n" +
-                "<tr><td rowspan=\"3\">Unit A</td><td>1</td><td>a</td><td>x</td></tr>\n" +
-                "<tr><td>2</td><td>b</td><td>y</td></tr>\n" +
-                "<tr><td>3</td><td>c</td><td>z</td></tr>\n" +
-                "<tr><td></td><td></td><td></td><td></td></tr>\n" +
-                "<tr><td>Unit B</td><td>4</td><td>d</td><td>w</td></tr>\n" +
+            File.WriteAllText(page, "<html><body>\n<table id=\"tabella\">\n<tbody>\n" + trs +
                 "<tr style=\"visibility:hidden\"><td></td></tr>\n</tbody>\n</table>\n</body></html>");
             DataTable dt = new TNDR.HtmlToDataTable(page).Datatable;
             List<string> rows = new List<string>();
             foreach (DataRow r in dt.Rows)
                 rows.Add(string.Join("|", r.ItemArray));
-            Assert.Equal(new[] { "Unit A|1|a|x", "Unit A|2|b|y", "Unit A|3|c|z", "Unit B|4|d|w" }, rows);
+            return rows;
+        }
+
+        [Fact]
+        public void HtmlToDataTableFillsRowspansAndDropsEmptyRows()
+        {
+            Assert.Equal(new[] { "Unit A|1|a|x", "Unit A|2|b|y", "Unit A|3|c|z", "Unit B|4|d|w" }, Rows(
+                "<tr><td rowspan=\"3\">Unit A</td><td>1</td><td>a</td><td>x</td></tr>\n" +
+                "<tr><td>2</td><td>b</td><td>y</td></tr>\n" +
+                "<tr><td>3</td><td>c</td><td>z</td></tr>\n" +
+                "<tr><td></td><td></td><td></td><td></td></tr>\n" +
+                "<tr><td>Unit B</td><td>4</td><td>d</td><td>w</td></tr>\n"));
+            // A later cell that spans more rows than the first cell adds the rows it covers.
+            Assert.Equal(new[] { "Unit C|5|e|v", "Unit C|5|f|u" }, Rows(
+                "<tr><td rowspan=\"2\">Unit C</td><td rowspan=\"3\">5</td><td>e</td><td>v</td></tr>\n" +
+                "<tr><td>f</td><td>u</td></tr>\n" +
+                "<tr><td>Unit D</td><td>g</td><td>t</td></tr>\n").GetRange(0, 2));
         }
     }
 }
