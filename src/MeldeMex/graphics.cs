@@ -29,8 +29,8 @@ namespace MeldeMex
 
                     ((Button)sender).ForeColor = Color.FromArgb(255, 255, 255);
                     ((Button)sender).BackColor = Color.FromArgb(51, 51, 51);
-                    ((Button)sender).Paint -= new PaintEventHandler(button_Paint_WithBorder);
-                    ((Button)sender).Paint += new PaintEventHandler(button_Paint);
+                    ((Button)sender).Paint -= new PaintEventHandler(button_Paint);
+                    ((Button)sender).Paint += new PaintEventHandler(button_Paint_WithBorder);
                 }
                 catch { }
             }

@@ -143,10 +143,23 @@ namespace MeldeMex.Tests
         public void PrintByCategoryReportsOnlyThePagesOfTheChosenCategory()
         {
             string anteprima = null, preview = null, st = null, sd = null;
+            Form shown = null, owner = null;
+            int browserThread = 0, choiceThread = -1;
             Ui.Browse(
-                Ui.On<browser>(b => Ui.Click(b, "pictureBox1")),
+                Ui.On<browser>(b =>
+                {
+                    shown = b;
+                    browserThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                    Ui.Click(b, "pictureBox1");
+                }),
                 Print("p1S"),
-                Ui.On<CategoriesSelect>(c => Ui.Click(c, "pBike")),
+                Ui.On<CategoriesSelect>(c =>
+                {
+                    // The choice is modal to the browser, on its thread.
+                    owner = c.Owner;
+                    choiceThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                    Ui.Click(c, "pBike");
+                }),
                 Ui.On<Anteprima>(a => { anteprima = a.Text; a.Close(); }),
                 Ui.On<Preview>(p => { preview = p.Text; p.Close(); }),
                 Ui.On<browser>(b =>
@@ -164,6 +177,8 @@ namespace MeldeMex.Tests
                 Ui.On<Anteprima>(a => a.Close()),
                 Ui.On<Preview>(p => p.Close()),
                 Ui.On<browser>(b => b.Close()));
+            Assert.Same(shown, owner);
+            Assert.Equal(browserThread, choiceThread);
             Assert.Equal("Categories : Bike", anteprima);
             Assert.Equal("Categories : Bike", preview);
             // Bike is id 2: its _tot page matches by id, its _dif page by the Italian name.

@@ -87,11 +87,17 @@ namespace MeldeMex.Tests
         public void ALanguageWithNoHelpFileSaysSo()
         {
             string text = null;
+            // The first run: the help folder is not there yet.
+            if (Directory.Exists(App.pathBase))
+                Directory.Delete(App.pathBase, true);
+            salvataggio.default_lang = "";
             Ui.Run(() => Ui.Start("it-IT", "main"),
                 Ui.On<parchi>(p => Ui.Field<Button>(p, "btnNext").PerformClick()),
                 Ui.OnMessage((t, c) => text = t),
                 Ui.On<parchi>(p => p.Close()));
             Assert.Equal("No Resource file", text);
+            // The flag on which the fixed-region brands retry with en-GB.
+            Assert.Equal("ok", salvataggio.default_lang);
         }
     }
 }

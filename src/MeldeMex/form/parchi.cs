@@ -371,6 +371,7 @@ namespace MeldeMex.form
                         if (rs == null)
                         {
                             MessageBox.Show("No Resource file", trad["view4"], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            salvataggio.default_lang = "ok";
                             return;
                         }
 
@@ -401,6 +402,7 @@ namespace MeldeMex.form
                 if (rs == null)
                 {
                     MessageBox.Show("No Resource file", trad["view4"], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    salvataggio.default_lang = "ok";
                     return;
                 }
 

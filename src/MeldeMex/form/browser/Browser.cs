@@ -172,6 +172,9 @@ namespace MeldeMex.form.browser
             myGraphics.ReleaseHdc(dc1);
             memGraphics.ReleaseHdc(dc2);
             memImage.Save(path, System.Drawing.Imaging.ImageFormat.Bmp);
+            memGraphics.Dispose();
+            myGraphics.Dispose();
+            memImage.Dispose();
 
         }
 
@@ -212,9 +215,12 @@ namespace MeldeMex.form.browser
 
             System.Drawing.Image img = System.Drawing.Image.FromFile(App.fileimgtoprint);
             double scale = 0.62;
+            // The loaded image is disposed once scaled, so the file is free for the next capture.
+            System.Drawing.Image loaded = img;
             // The scale is applied to both sides. For example, a 1920×1080 capture prints at
             // 1190×669.
             img = new System.Drawing.Bitmap(img, new System.Drawing.Size((int)(img.Size.Width * scale), (int)(img.Size.Height * scale)));
+            loaded.Dispose();
 
             String text = "We remind that this document is retained strictly reserved." + Environment.NewLine +
                           "The copy even partial is not permitted without the written authorization from JALVEFEN S.p.A." + Environment.NewLine +
@@ -226,6 +232,7 @@ namespace MeldeMex.form.browser
             ev.Graphics.DrawString("CONFIDENTIAL DOCUMENT", new Font("Verdana", 18, FontStyle.Bold), Brushes.Black, leftMargin, 10, new StringFormat());
             ev.Graphics.DrawString(text, new Font("Verdana", 10), Brushes.Black, leftMargin, 50, new StringFormat());
             ev.Graphics.DrawImage(img, 15, topMargin + 50);
+            img.Dispose();
 
 
         }
@@ -245,8 +252,8 @@ namespace MeldeMex.form.browser
                 DecomprimiChm(App.chm_app);
                 //cancellazione file ridondanti
                 DeleteFileRidondanti(Directory.GetFiles(new FileInfo(App.chm_app).DirectoryName, "*.html", SearchOption.TopDirectoryOnly));
-                CategoriesSelect cs = new CategoriesSelect();
-                cs.ShowDialog();
+                // The choice is shown on the UI thread, modal to this form.
+                this.Invoke(new MethodInvoker(delegate { new CategoriesSelect().ShowDialog(this); }));
                 analisiCategorie();
                 string pstotale = Path.Combine(new FileInfo(App.chm_app).DirectoryName, "st.html");
                 string psdifferenze = Path.Combine(new FileInfo(App.chm_app).DirectoryName, "sd.html");
@@ -287,6 +294,8 @@ namespace MeldeMex.form.browser
             // RunWorkerCompleted is raised on the UI thread, so the wait icon can be hidden
             // directly.
             setOffWail();
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
         }
 
         private void _tCategoria_Tick(object sender, EventArgs e)
@@ -507,6 +516,8 @@ namespace MeldeMex.form.browser
         private void bgwTotale_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             setOffWail();
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
         }
 
         private void CaricaStampaDifferenze(CostructionHtmlTotale cht, List<string> dif)
@@ -692,11 +703,11 @@ namespace MeldeMex.form.browser
             // rows from an earlier run.
             App.htmlDifferenze = "";
             cht.insertTitle("cd");
-            // If any file fails, the remaining files are skipped, but the page is still closed and
-            // wrapped below.
-            try
+            // A file that fails is skipped, the remaining files are still read, and the page is
+            // closed and wrapped below.
+            for (int i = 0; i < dif.Count; i++)
             {
-                for (int i = 0; i < dif.Count; i++)
+                try
                 {
                     string scelta = dif[i];
                     string[] arrayDoc = System.IO.File.ReadAllLines(scelta);
@@ -765,8 +776,8 @@ namespace MeldeMex.form.browser
                     }
 
                 }
+                catch { }
             }
-            catch { }
             cht.chiusuraPagina("d");
 
 
