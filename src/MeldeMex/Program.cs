@@ -33,7 +33,7 @@ namespace MeldeMex
             xd.LoadXml(Properties.Resources.brand);
             XmlNode brand = xd.SelectSingleNode("//root//brand[@select='1']");
             salvataggio.code_brand = brand.Attributes["code"].Value;
-            salvataggio.brnad = brand.Attributes["id"].Value;
+            salvataggio.brand_id = brand.Attributes["id"].Value;
 
             Application.Run(new parchi());
         }

@@ -17,6 +17,6 @@ namespace MeldeMex
         public static string code_brand = "";
         public static string parco = "";
         public static string tipo_doc = "";
-        public static string brnad = "";
+        public static string brand_id = "";
     }
 }

@@ -27,7 +27,7 @@ namespace MeldeMex.Tests
             Assert.Equal("Indietro", back);
             Assert.True(logo);
             Assert.Equal("9", salvataggio.code_brand);
-            Assert.Equal("BRAND_ID_JALVEFEN", salvataggio.brnad);
+            Assert.Equal("BRAND_ID_JALVEFEN", salvataggio.brand_id);
         }
 
         [Fact]

@@ -433,7 +433,7 @@ namespace MeldeMex.form
             // for any other brand, the chooser is shown again.
             c.ShowDialog();
 
-            switch (salvataggio.brnad)
+            switch (salvataggio.brand_id)
             {
                 case "BRAND_ID_JALVEFEN":
                 case "BRAND_ID_SERVICE":
