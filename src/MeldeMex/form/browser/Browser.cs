@@ -293,7 +293,7 @@ namespace MeldeMex.form.browser
         {
             // RunWorkerCompleted is raised on the UI thread, so the wait icon can be hidden
             // directly.
-            setOffWail();
+            setOffWait();
             if (e.Error != null)
                 MessageBox.Show(e.Error.Message);
         }
@@ -437,7 +437,7 @@ namespace MeldeMex.form.browser
             pWait.Visible = true;
         }
 
-        private void setOffWail()
+        private void setOffWait()
         {
             pWait.Visible = false;
         }
@@ -515,7 +515,7 @@ namespace MeldeMex.form.browser
 
         private void bgwTotale_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            setOffWail();
+            setOffWait();
             if (e.Error != null)
                 MessageBox.Show(e.Error.Message);
         }
