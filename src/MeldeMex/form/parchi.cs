@@ -424,9 +424,9 @@ namespace MeldeMex.form
             if (Arg.matrix && Arg.is_car)
                 filename = string.Format("{0}_{1}_{2}_mtx.html", salvataggio.tipo_doc, salvataggio.code_brand, salvataggio.parco);
 
-            string[] var_ath = { path, filename };
+            string[] arg = { path, filename };
 
-            browser.browser c = new browser.browser(var_ath);
+            browser.browser c = new browser.browser(arg);
             c.Location = new Point(0, 0);
 
             // The browser is modal. For the brand ids listed below, the chooser closes after it;
@@ -463,17 +463,17 @@ namespace MeldeMex.form
             }
         }
 
-        private void pictureBox1_MouseEnter(object sender, EventArgs e)
+        private void pictureBox4_MouseEnter(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Hand;
         }
 
-        private void pictureBox1_MouseLeave(object sender, EventArgs e)
+        private void pictureBox4_MouseLeave(object sender, EventArgs e)
         {
             this.Cursor = Cursors.Default;
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pictureBox4_Click(object sender, EventArgs e)
         {
             // The window is minimised while the modal Info dialog is open, then restored.
             this.WindowState = FormWindowState.Minimized;
@@ -594,9 +594,9 @@ namespace MeldeMex.form
             this.pictureBox4.SizeMode = PictureBoxSizeMode.AutoSize;
             this.pictureBox4.TabIndex = 1;
             this.pictureBox4.TabStop = false;
-            this.pictureBox4.MouseLeave += new EventHandler(this.pictureBox1_MouseLeave);
-            this.pictureBox4.Click += new EventHandler(this.pictureBox1_Click);
-            this.pictureBox4.MouseEnter += new EventHandler(this.pictureBox1_MouseEnter);
+            this.pictureBox4.MouseLeave += new EventHandler(this.pictureBox4_MouseLeave);
+            this.pictureBox4.Click += new EventHandler(this.pictureBox4_Click);
+            this.pictureBox4.MouseEnter += new EventHandler(this.pictureBox4_MouseEnter);
             // 
             // pBrasile
             // 
