@@ -154,8 +154,7 @@ namespace MeldeMex.form.browser
         private void capture()
         {
 
-            string path = App.pathBase;
-            path = System.IO.Path.Combine(path, "WNDR.jpg");
+            string path = System.IO.Path.Combine(App.pathBase, "WNDR.jpg");
             App.fileimgtoprint = path;
             // The old image is deleted so the file written below holds only the current page.
             if (System.IO.File.Exists(path)) System.IO.File.Delete(path);
@@ -267,7 +266,7 @@ namespace MeldeMex.form.browser
                 this.Invoke(new MethodInvoker(setLancioCategoriaStampaDifferenze));
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }
@@ -487,7 +486,7 @@ namespace MeldeMex.form.browser
                 this.Invoke(new MethodInvoker(setLancioStampaTotale));
                 this.Invoke(new MethodInvoker(setLancioStampaDifferenze));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 throw;
@@ -576,9 +575,6 @@ namespace MeldeMex.form.browser
                 }
                 cht.insertIntestazione(campoMarca, modelloScelto, valoreMotorizzazione, valoreImpianto, valoreTipodiagnosi, "d");
 
-                StreamReader sr = new StreamReader(scelta);
-                String strOutput = sr.ReadToEnd();
-                sr.Close();
                 TNDR.HtmlToDataTable html = new TNDR.HtmlToDataTable(scelta);
                 DataTable dt = html.Datatable;
                 // Each row must have at least four columns. In this method a short row is skipped
@@ -616,13 +612,11 @@ namespace MeldeMex.form.browser
 
             // The watermark image is saved next to the chm file. Its absolute path is used as the
             // page background, so the HTML only shows it while that file exists.
-            Bitmap myBitmap = MeldeMex.Properties.Resources.Confidential;
-            myBitmap.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
+            MeldeMex.Properties.Resources.Confidential.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
             string pathWatermark = string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png");
             // The rows built up so far are wrapped in one full-width table inside the html and
             // body tags.
-            string htmlDifferenze = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlDifferenze + "</table></body></html>";
-            App.htmlDifferenze = htmlDifferenze;
+            App.htmlDifferenze = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlDifferenze + "</table></body></html>";
         }
 
         private static void CaricaStampaTotale(CostructionHtmlTotale cht, List<string> tot)
@@ -665,9 +659,6 @@ namespace MeldeMex.form.browser
                 }
                 cht.insertIntestazione(campoMarca, modelloScelto, valoreMotorizzazione, valoreImpianto, valoreTipodiagnosi, "t");
 
-                StreamReader sr = new StreamReader(scelta);
-                String strOutput = sr.ReadToEnd();
-                sr.Close();
                 TNDR.HtmlToDataTable html = new TNDR.HtmlToDataTable(scelta);
                 DataTable dt = html.Datatable;
                 for (int j = 0; j < dt.Rows.Count; j++)
@@ -690,11 +681,9 @@ namespace MeldeMex.form.browser
             }
             cht.chiusuraPagina("t");
 
-            Bitmap myBitmap = MeldeMex.Properties.Resources.Confidential;
-            myBitmap.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
+            MeldeMex.Properties.Resources.Confidential.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
             string pathWatermark = string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png");
-            string htmlTotale = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlTotale + "</table></body></html>";
-            App.htmlTotale = htmlTotale;
+            App.htmlTotale = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlTotale + "</table></body></html>";
         }
 
         private void CaricaStampaCategorieDifferenze(CostructionHtmlTotale cht, List<string> dif)
@@ -751,9 +740,6 @@ namespace MeldeMex.form.browser
                     }
                     cht.insertIntestazione(campoMarca, modelloScelto, valoreMotorizzazione, valoreImpianto, valoreTipodiagnosi, "d");
 
-                    StreamReader sr = new StreamReader(scelta);
-                    String strOutput = sr.ReadToEnd();
-                    sr.Close();
                     TNDR.HtmlToDataTable html = new TNDR.HtmlToDataTable(scelta);
                     DataTable dt = html.Datatable;
                     for (int j = 0; j < dt.Rows.Count; j++)
@@ -781,11 +767,9 @@ namespace MeldeMex.form.browser
             cht.chiusuraPagina("d");
 
 
-            Bitmap myBitmap = MeldeMex.Properties.Resources.Confidential;
-            myBitmap.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
+            MeldeMex.Properties.Resources.Confidential.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
             string pathWatermark = string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png");
-            string htmlDifferenze = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlDifferenze + "</table></body></html>";
-            App.htmlDifferenze = htmlDifferenze;
+            App.htmlDifferenze = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlDifferenze + "</table></body></html>";
         }
 
         /// <summary>
@@ -830,9 +814,6 @@ namespace MeldeMex.form.browser
                 }
                 cht.insertIntestazione(campoMarca, modelloScelto, valoreMotorizzazione, valoreImpianto, valoreTipodiagnosi, "t");
 
-                StreamReader sr = new StreamReader(scelta);
-                String strOutput = sr.ReadToEnd();
-                sr.Close();
                 TNDR.HtmlToDataTable html = new TNDR.HtmlToDataTable(scelta);
                 DataTable dt = html.Datatable;
                 for (int j = 0; j < dt.Rows.Count; j++)
@@ -855,11 +836,9 @@ namespace MeldeMex.form.browser
             }
             cht.chiusuraPagina("t");
 
-            Bitmap myBitmap = MeldeMex.Properties.Resources.Confidential;
-            myBitmap.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
+            MeldeMex.Properties.Resources.Confidential.Save(string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png"));
             string pathWatermark = string.Format("{0}\\{1}", (new System.IO.FileInfo(App.chm_app).DirectoryName), "Confidential.png");
-            string htmlTotale = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlTotale + "</table></body></html>";
-            App.htmlTotale = htmlTotale;
+            App.htmlTotale = "<html><body background=\"" + pathWatermark + "\"><table style=\"width:100%;\">" + App.htmlTotale + "</table></body></html>";
         }
 
         #endregion
