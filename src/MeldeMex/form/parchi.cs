@@ -76,7 +76,7 @@ namespace MeldeMex.form
             XmlNode xn = xd.SelectSingleNode("//traduzioni//strings[@lang='" + salvataggio.official_lang + "']");
 
             for (int k = 0; k < xn.ChildNodes.Count; k++)
-                trad.Add(xn.ChildNodes[k].Attributes[0].Value.ToString().ToLower(), xn.ChildNodes[k].InnerText);
+                trad.Add(xn.ChildNodes[k].Attributes[0].Value.ToLower(), xn.ChildNodes[k].InnerText);
 
             btnBack.Text = trad["view7"];
             btnNext.Text = trad["view6"];
@@ -364,8 +364,6 @@ namespace MeldeMex.form
 
                     if (!File.Exists(path))
                     {
-                        resname = string.Format("List_{0}.chm", salvataggio.code_lang);
-
                         Stream rs = GetType().Assembly.GetManifestResourceStream("MeldeMex.Resources.chm." + resname);
 
                         if (rs == null)
@@ -374,8 +372,6 @@ namespace MeldeMex.form
                             salvataggio.default_lang = "ok";
                             return;
                         }
-
-                        path = Path.Combine(App.pathBase, resname);
 
                         byte[] bt = new byte[rs.Length];
                         rs.Read(bt, 0, bt.Length);
@@ -395,8 +391,6 @@ namespace MeldeMex.form
 
                 Directory.CreateDirectory(App.pathBase);
 
-                resname = string.Format("List_{0}.chm", salvataggio.code_lang);
-
                 Stream rs = GetType().Assembly.GetManifestResourceStream("MeldeMex.Resources.chm." + resname);
 
                 if (rs == null)
@@ -405,8 +399,6 @@ namespace MeldeMex.form
                     salvataggio.default_lang = "ok";
                     return;
                 }
-
-                path = Path.Combine(App.pathBase, resname);
 
                 byte[] bt = new byte[rs.Length];
                 rs.Read(bt, 0, bt.Length);
