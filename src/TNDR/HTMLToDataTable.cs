@@ -180,8 +180,6 @@ namespace TNDR
 				// children.
 				if(n.ChildNodes.Count > 0)
  				{
- 					string x = n.Name;
-					
  					Parserizza(n.ChildNodes);
  				}else
  				{
